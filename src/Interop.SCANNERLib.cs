@@ -294,4 +294,82 @@ namespace SCANNERLib {
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         void DirectScanedAllPage();
     }
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DScannerEvents), typeof(_DScannerEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DScannerEvents_Event {
+        
+        event _DScannerEvents_ClickEventHandler Click;
+        
+        event _DScannerEvents_DblClickEventHandler DblClick;
+        
+        event _DScannerEvents_EndScanEventHandler EndScan;
+        
+        event _DScannerEvents_DirectScanedPageEventHandler DirectScanedPage;
+        
+        event _DScannerEvents_EndAllScanEventHandler EndAllScan;
+        
+        event _DScannerEvents_DirectScanedAllPageEventHandler DirectScanedAllPage;
+    }
+    
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _DScannerEvents_EventProvider : _DScannerEvents_Event, _DScannerEvents {
+        
+        public _DScannerEvents_EventProvider(object control) {
+            System.Guid iid = typeof(_DScannerEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(control)).FindConnectionPoint(ref iid, out System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint);
+            connectionPoint.Advise(this, out int cookie);
+        }
+        
+        public event _DScannerEvents_ClickEventHandler Click;
+        
+        public event _DScannerEvents_DblClickEventHandler DblClick;
+        
+        public event _DScannerEvents_EndScanEventHandler EndScan;
+        
+        public event _DScannerEvents_DirectScanedPageEventHandler DirectScanedPage;
+        
+        public event _DScannerEvents_EndAllScanEventHandler EndAllScan;
+        
+        public event _DScannerEvents_DirectScanedAllPageEventHandler DirectScanedAllPage;
+        
+        void _DScannerEvents.Click() {
+            this.Click?.Invoke();
+        }
+        
+        void _DScannerEvents.DblClick() {
+            this.DblClick?.Invoke();
+        }
+        
+        void _DScannerEvents.MouseDown(short Button, short Shift, int x, int y) {
+        }
+        
+        void _DScannerEvents.MouseMove(short Button, short Shift, int x, int y) {
+        }
+        
+        void _DScannerEvents.MouseUp(short Button, short Shift, int x, int y) {
+        }
+        
+        void _DScannerEvents.EndScan() {
+            this.EndScan?.Invoke();
+        }
+        
+        void _DScannerEvents.OCRRecognized(bool bSuccess) {
+        }
+        
+        void _DScannerEvents.DirectScanedPage([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strFileName) {
+            this.DirectScanedPage?.Invoke(strFileName);
+        }
+        
+        void _DScannerEvents.ScanningError() {
+        }
+        
+        void _DScannerEvents.EndAllScan() {
+            this.EndAllScan?.Invoke();
+        }
+        
+        void _DScannerEvents.DirectScanedAllPage() {
+            this.DirectScanedAllPage?.Invoke();
+        }
+    }
 }
