@@ -23,7 +23,7 @@ public class ScannerControl : DispatchProxy, IConnectionPointContainer, IConnect
             case nameof(_DScanner.GetActivePageNo):
                 return pageCount;
             case nameof(_DScanner.Scan):
-                foreach (_DScannerEvents sink in new List<_DScannerEvents>(sinks.Values)) sink.EndScan();
+                foreach (_DScannerEvents sink in sinks.Values) sink.EndScan();
                 return (short)0;
             default:
                 throw new NotSupportedException(targetMethod.Name);
