@@ -3,8 +3,8 @@
 namespace SCANNERLib {
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("280E4435-54EE-402D-B86C-ED3AC662AD0D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DScanner {
@@ -252,8 +252,8 @@ namespace SCANNERLib {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DScannerEvents_DirectScanedAllPageEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibType(((short)4096))]
-    [System.Runtime.InteropServices.InterfaceType(((short)2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("D1913FC4-615F-448D-A78D-1921405C63AC")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DScannerEvents {
