@@ -315,7 +315,7 @@ namespace SCANNERLib {
         public _DScannerEvents_EventProvider(object control) {
             System.Guid iid = typeof(_DScannerEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(control)).FindConnectionPoint(ref iid, out System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint);
-            connectionPoint.Advise(this, out int cookie);
+            connectionPoint.Advise(this, out _);
         }
         
         public event _DScannerEvents_ClickEventHandler Click;

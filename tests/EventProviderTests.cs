@@ -23,8 +23,7 @@ public class EventProviderTests {
     [Fact]
     public void EachSinkMethodRaisesItsOwnEventOnce() {
         _DScannerEvents_EventProvider provider = new _DScannerEvents_EventProvider(ScannerControl.Create());
-        _DScannerEvents sink = provider;
-        CallAll(sink);
+        CallAll(provider);
 
         List<string> raised = new List<string>();
         provider.Click += () => raised.Add("Click");
@@ -33,7 +32,7 @@ public class EventProviderTests {
         provider.DirectScanedPage += file => raised.Add("DirectScanedPage " + file);
         provider.EndAllScan += () => raised.Add("EndAllScan");
         provider.DirectScanedAllPage += () => raised.Add("DirectScanedAllPage");
-        CallAll(sink);
+        CallAll(provider);
 
         Assert.Equal(new[] { "Click", "DblClick", "EndScan", "DirectScanedPage page1.tif", "EndAllScan", "DirectScanedAllPage" }, raised);
     }
